@@ -9,13 +9,13 @@ using Microsoft.Windows.Design.Metadata;
 using Microsoft.Windows.Design.PropertyEditing;
 using Microsoft.Windows.Design.Model;
 using Microsoft.Windows.Design;
-using Microsoft.Windows.Design.Policies;
 using Microsoft.Windows.Design.Features;
 using XamTimelineDesign;
 using Infragistics.Controls.Timelines;
 using System.Windows.Markup;
 using System.Text;
 
+[assembly: ProvideMetadata(typeof(Infragistics.Controls.Timelines.XamTimelineDesign.MetadataStore))]
 
 
 namespace Infragistics.Controls.Timelines.XamTimelineDesign

@@ -32,9 +32,9 @@ namespace Infragistics.Controls.Timelines.XamTimelineDesign
         /// value of the ToolboxBrowsableBehavior member named in its comment. If the enum numbering
         /// differs, the designer gets the wrong toolbox behavior without any error.
         /// </summary>
-        static private byte _toolBoxBrowsableBehaviur_AddedByDefault = 0;
+        static private byte _toolBoxBrowsableBehavior_AddedByDefault = 0;
         static private byte _toolBoxBrowsableBehavior_CanBeAdded = 1;
-        static private byte _toolBoxBrowsableBehaviur_Disabled = 2;
+        static private byte _toolBoxBrowsableBehavior_Disabled = 2;
 
         /// <summary>
         /// The enum is looked up by name through reflection rather than referenced directly. That
@@ -69,12 +69,12 @@ namespace Infragistics.Controls.Timelines.XamTimelineDesign
                 else if (hideFromToolbox == true)
                 {
                     //means ToolboxBrowsableBehavior = ToolboxBrowsableBehavior.Disabled;
-                    val = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehaviur_Disabled);
+                    val = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehavior_Disabled);
                 }
                 else
                 {
                     //means ToolboxBrowsableBehavior = ToolboxBrowsableBehavior.AddedByDefault;
-                    val = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehaviur_AddedByDefault);
+                    val = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehavior_AddedByDefault);
                 }
 
                 if (val != null)
